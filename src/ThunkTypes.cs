@@ -15,7 +15,7 @@ using Microsoft.VisualC;
 [DebugInfoInPDB]
 [NativeCppClass]
 internal struct tagComCallData {
-    private Int64 nu;
+    private Int64 alignment;
 }
 
 [StructLayout(LayoutKind.Sequential, Size=24)]
@@ -23,7 +23,7 @@ internal struct tagComCallData {
 [DebugInfoInPDB]
 [NativeCppClass]
 internal struct tagComCallData2 {
-    private Int64 ou;
+    private Int64 alignment;
 }
 
 [StructLayout(LayoutKind.Sequential, Size=24)]
@@ -31,7 +31,7 @@ internal struct tagComCallData2 {
 [DebugInfoInPDB]
 [NativeCppClass]
 internal struct tagCrmLogRecordRead {
-    private Int64 pd;
+    private Int64 alignment;
 }
 
 /// <summary>
@@ -43,7 +43,7 @@ internal struct tagCrmLogRecordRead {
 [NativeCppClass]
 [UnsafeValueType]
 internal struct _SID1 {
-    private Int32 nt;
+    private Int32 alignment;
 }
 
 }
